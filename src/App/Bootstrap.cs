@@ -1,0 +1,108 @@
+namespace App {
+    using System;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    internal static partial class Bootstrap {
+
+        private static void OnThreadException(object sender, ThreadExceptionEventArgs e) {
+            ReportException(e.Exception);
+        }
+
+        private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs e) {
+            ReportException((Exception)e.ExceptionObject);
+        }
+
+        private static void ReportException(Exception ex) {
+            MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        internal static class InstanceHolder107 {
+            internal static void Invoke(ThreadExceptionEventHandler handler) {
+                Application.ThreadException += handler;
+            }
+        }
+
+        internal static class InstanceHolder108 {
+            internal static AppDomain Invoke() {
+                return AppDomain.CurrentDomain;
+            }
+        }
+
+        internal static class InstanceHolder109 {
+            internal static void Invoke(AppDomain domain, UnhandledExceptionEventHandler handler) {
+                domain.UnhandledException += handler;
+            }
+        }
+
+        internal static class InstanceHolder110 {
+            internal static void Invoke() {
+                Application.EnableVisualStyles();
+            }
+        }
+
+        internal static class InstanceHolder111 {
+            internal static void Invoke(bool value) {
+                Application.SetCompatibleTextRenderingDefault(value);
+            }
+        }
+
+        internal static class InstanceHolder112 {
+            internal static bool Invoke() {
+                return Thread.CurrentThread.GetApartmentState() == ApartmentState.STA;
+            }
+        }
+
+        internal static class InstanceHolder113 {
+            internal static void Invoke() {
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            }
+        }
+
+        internal static class InstanceHolder114 {
+            internal static bool Invoke() {
+                bool createdNew;
+                instanceMutex = new Mutex(true, typeof(Bootstrap).Assembly.GetName().Name, out createdNew);
+                return createdNew;
+            }
+        }
+
+        internal static class InstanceHolder115 {
+            internal static void Invoke(Mutex mutex) {
+                mutex.Dispose();
+            }
+        }
+
+        internal static class InstanceHolder116 {
+            internal static void Invoke() {
+                Application.OleRequired();
+            }
+        }
+
+        internal static class InstanceHolder117 {
+            internal static MainForm Invoke() {
+                return new MainForm();
+            }
+        }
+
+        internal static class InstanceHolder118 {
+            internal static void Invoke(MainForm form) {
+                Application.Run(form);
+            }
+        }
+
+        internal static class InstanceHolder119 {
+            internal static void Invoke(Exception ex) {
+                ReportException(ex);
+            }
+        }
+
+        internal static class InstanceHolder120 {
+            internal static void Invoke() {
+                if (mainForm != null) {
+                    mainForm.Dispose();
+                }
+            }
+        }
+    }
+}

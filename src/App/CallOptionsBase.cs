@@ -1,0 +1,10 @@
+namespace App {
+
+    internal abstract class CallOptionsBase {
+
+        internal abstract int Level {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace App {
+
+    internal abstract class MediaOptionsBase {
+
+        internal abstract bool IsEnabled {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace App
+{
+    internal class Pane : Panel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace App
+{
+    internal class Session
+    {
+        internal class SessionToken
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the call-state enum of the outside SIP library, which no registry here serves.
+namespace SipLib.Common {
+
+    public enum CallStates {
+    }
+}
