@@ -8,7 +8,7 @@ namespace App
     /// Main window. Fields hold its controls, tray icon, timer and the session and report state
     /// shown in them.
     /// </summary>
-    internal class MainForm : Form
+    internal partial class MainForm : Form
     {
         /// <summary>
         /// Container for designer-created components such as the timer, tooltip and tray icon.
@@ -118,6 +118,11 @@ namespace App
         /// False until set.
         /// </summary>
         private bool flag;
+
+        internal MainForm()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Numbers are explicit, so reordering members does not change values that are stored or
