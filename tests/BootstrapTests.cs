@@ -12,12 +12,12 @@ namespace VoicePhone.Tests
         {
             var field = typeof(Bootstrap).GetField("instanceMutex", BindingFlags.NonPublic | BindingFlags.Static);
 
-            Assert.True(Bootstrap.InstanceHolder114.Invoke());
+            Assert.True(Bootstrap.AcquireInstanceMutex.Invoke());
             var first = (Mutex)field.GetValue(null);
-            Assert.False(Bootstrap.InstanceHolder114.Invoke());
+            Assert.False(Bootstrap.AcquireInstanceMutex.Invoke());
 
-            Bootstrap.InstanceHolder115.Invoke((Mutex)field.GetValue(null));
-            Bootstrap.InstanceHolder115.Invoke(first);
+            Bootstrap.DisposeMutex.Invoke((Mutex)field.GetValue(null));
+            Bootstrap.DisposeMutex.Invoke(first);
         }
     }
 }

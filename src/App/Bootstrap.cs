@@ -17,49 +17,49 @@ namespace App {
             MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        internal static class InstanceHolder107 {
+        internal static class AddThreadExceptionHandler {
             internal static void Invoke(ThreadExceptionEventHandler handler) {
                 Application.ThreadException += handler;
             }
         }
 
-        internal static class InstanceHolder108 {
+        internal static class GetCurrentDomain {
             internal static AppDomain Invoke() {
                 return AppDomain.CurrentDomain;
             }
         }
 
-        internal static class InstanceHolder109 {
+        internal static class AddUnhandledExceptionHandler {
             internal static void Invoke(AppDomain domain, UnhandledExceptionEventHandler handler) {
                 domain.UnhandledException += handler;
             }
         }
 
-        internal static class InstanceHolder110 {
+        internal static class EnableVisualStyles {
             internal static void Invoke() {
                 Application.EnableVisualStyles();
             }
         }
 
-        internal static class InstanceHolder111 {
+        internal static class SetCompatibleTextRenderingDefault {
             internal static void Invoke(bool value) {
                 Application.SetCompatibleTextRenderingDefault(value);
             }
         }
 
-        internal static class InstanceHolder112 {
+        internal static class IsSingleThreadedApartment {
             internal static bool Invoke() {
                 return Thread.CurrentThread.GetApartmentState() == ApartmentState.STA;
             }
         }
 
-        internal static class InstanceHolder113 {
+        internal static class SetUnhandledExceptionMode {
             internal static void Invoke() {
                 Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             }
         }
 
-        internal static class InstanceHolder114 {
+        internal static class AcquireInstanceMutex {
             internal static bool Invoke() {
                 bool createdNew;
                 instanceMutex = new Mutex(true, typeof(Bootstrap).Assembly.GetName().Name, out createdNew);
@@ -67,37 +67,37 @@ namespace App {
             }
         }
 
-        internal static class InstanceHolder115 {
+        internal static class DisposeMutex {
             internal static void Invoke(Mutex mutex) {
                 mutex.Dispose();
             }
         }
 
-        internal static class InstanceHolder116 {
+        internal static class InitializeOle {
             internal static void Invoke() {
                 Application.OleRequired();
             }
         }
 
-        internal static class InstanceHolder117 {
+        internal static class CreateMainForm {
             internal static MainForm Invoke() {
                 return new MainForm();
             }
         }
 
-        internal static class InstanceHolder118 {
+        internal static class RunMainForm {
             internal static void Invoke(MainForm form) {
                 Application.Run(form);
             }
         }
 
-        internal static class InstanceHolder119 {
+        internal static class ReportStartupError {
             internal static void Invoke(Exception ex) {
                 ReportException(ex);
             }
         }
 
-        internal static class InstanceHolder120 {
+        internal static class DisposeMainForm {
             internal static void Invoke() {
                 if (mainForm != null) {
                     mainForm.Dispose();

@@ -35,38 +35,38 @@ namespace App {
         private static void Main(string[] args) {
             // The handlers are hooked before any other step, so failures in later steps reach
             // them.
-            InstanceHolder107.Invoke(new ThreadExceptionEventHandler(OnThreadException));
-            InstanceHolder109.Invoke(InstanceHolder108.Invoke(), new UnhandledExceptionEventHandler(OnUnhandledException));
-            InstanceHolder110.Invoke();
-            InstanceHolder111.Invoke(ConstantPool.Get(1) != 0);
+            AddThreadExceptionHandler.Invoke(new ThreadExceptionEventHandler(OnThreadException));
+            AddUnhandledExceptionHandler.Invoke(GetCurrentDomain.Invoke(), new UnhandledExceptionEventHandler(OnUnhandledException));
+            EnableVisualStyles.Invoke();
+            SetCompatibleTextRenderingDefault.Invoke(ConstantPool.Get(1) != 0);
 
-            if (!InstanceHolder112.Invoke()) {
+            if (!IsSingleThreadedApartment.Invoke()) {
                 return;
             }
 
-            InstanceHolder113.Invoke();
+            SetUnhandledExceptionMode.Invoke();
             // On failure, instanceMutex goes to the same call the finally block makes, then
             // startup ends.
-            if (!InstanceHolder114.Invoke()) {
-                InstanceHolder115.Invoke(instanceMutex);
+            if (!AcquireInstanceMutex.Invoke()) {
+                DisposeMutex.Invoke(instanceMutex);
                 return;
             }
 
-            InstanceHolder116.Invoke();
+            InitializeOle.Invoke();
             // The finally runs even after the form step throws, so instanceMutex is handed over on
             // every path from here.
             try {
                 try {
-                    mainForm = InstanceHolder117.Invoke();
-                    InstanceHolder118.Invoke(mainForm);
+                    mainForm = CreateMainForm.Invoke();
+                    RunMainForm.Invoke(mainForm);
                 }
                 catch (Exception ex) {
-                    InstanceHolder119.Invoke(ex);
+                    ReportStartupError.Invoke(ex);
                 }
             }
             finally {
-                InstanceHolder120.Invoke();
-                InstanceHolder115.Invoke(instanceMutex);
+                DisposeMainForm.Invoke();
+                DisposeMutex.Invoke(instanceMutex);
             }
         }
     }
