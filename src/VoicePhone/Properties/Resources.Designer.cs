@@ -26,7 +26,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap1 {
+        internal static System.Drawing.Bitmap Transfer_Icon {
             get {
                 object obj = ResourceManager.GetObject("Transfer_Icon", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -36,7 +36,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap2 {
+        internal static System.Drawing.Bitmap User_Icon {
             get {
                 object obj = ResourceManager.GetObject("User_Icon", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -46,7 +46,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap3 {
+        internal static System.Drawing.Bitmap rounded {
             get {
                 object obj = ResourceManager.GetObject("rounded", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -56,7 +56,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap4 {
+        internal static System.Drawing.Bitmap rounded_3 {
             get {
                 object obj = ResourceManager.GetObject("rounded_3", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -66,7 +66,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap5 {
+        internal static System.Drawing.Bitmap rounded_4 {
             get {
                 object obj = ResourceManager.GetObject("rounded_4", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -76,7 +76,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap6 {
+        internal static System.Drawing.Bitmap rounded_5 {
             get {
                 object obj = ResourceManager.GetObject("rounded_5", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -86,7 +86,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap7 {
+        internal static System.Drawing.Bitmap rounded_6 {
             get {
                 object obj = ResourceManager.GetObject("rounded_6", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -96,7 +96,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap8 {
+        internal static System.Drawing.Bitmap rounded_7 {
             get {
                 object obj = ResourceManager.GetObject("rounded_7", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -106,7 +106,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap9 {
+        internal static System.Drawing.Bitmap rounded_8 {
             get {
                 object obj = ResourceManager.GetObject("rounded_8", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -116,7 +116,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap10 {
+        internal static System.Drawing.Bitmap rounded_9 {
             get {
                 object obj = ResourceManager.GetObject("rounded_9", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -126,7 +126,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap11 {
+        internal static System.Drawing.Bitmap rounded_asterisk {
             get {
                 object obj = ResourceManager.GetObject("rounded_asterisk", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -136,7 +136,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap12 {
+        internal static System.Drawing.Bitmap rounded_hash {
             get {
                 object obj = ResourceManager.GetObject("rounded_hash", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -146,7 +146,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap13 {
+        internal static System.Drawing.Bitmap Rounded_Transfer {
             get {
                 object obj = ResourceManager.GetObject("Rounded_Transfer", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -156,7 +156,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap14 {
+        internal static System.Drawing.Bitmap Rounded_User {
             get {
                 object obj = ResourceManager.GetObject("Rounded_User", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -166,7 +166,7 @@ namespace VoicePhone.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Bitmap15 {
+        internal static System.Drawing.Bitmap rounded_zero {
             get {
                 object obj = ResourceManager.GetObject("rounded_zero", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
